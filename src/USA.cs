@@ -1,0 +1,15 @@
+using System;
+using UnityEngine;
+using Boo.Lang.Runtime;
+[Serializable]
+public class USA : MonoBehaviour
+{
+	public virtual void OnMouseDown()
+	{
+		// The stored value must match a string that Control.Start checks, or the ball keeps its
+		// default sprite.
+		PlayerPrefs.SetString("Balltype", "USA");
+		PlayerPrefs.Save();
+		Application.LoadLevel("Home Screen");
+	}
+}
