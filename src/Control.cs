@@ -41,7 +41,7 @@ public class Control : MonoBehaviour
 	public virtual void OnMouseDown()
 	{
 		// Range with ints excludes the maximum, so num is 0 to 9. Values 0-3 bounce right, 7-9
-		// bounce left and 5 goes straight up.
+		// bounce left and 4-6 go straight up.
 		int num = UnityEngine.Random.Range(0, 10);
 		if (num < 4)
 		{
@@ -53,7 +53,7 @@ public class Control : MonoBehaviour
 			rigidbody2D.velocity = new Vector2(-BallSpeedX, BallSpeedY);
 			PlayerScore++;
 		}
-		if (num > 4 && num < 6)
+		if (num > 3 && num < 7)
 		{
 			rigidbody2D.velocity = new Vector2(0, BallSpeedY);
 			PlayerScore++;
